@@ -1,0 +1,6 @@
+namespace ADHDTech.CiscoCrypt
+  {
+    public class DRSBackupSet
+        {
+        }
+  }
